@@ -81,7 +81,7 @@ public class MV3D_LP_DEVICE_INFO_VECTOR : IDisposable, IEnumerable<MV3D_LP_DEVIC
 
   public int Count {
      get {
-       return 50;
+       return (int)SWIGTYPE_p_std__vectorT_MV3D_LP_DEVICE_INFO_t__size_type.getCPtr(size()).Handle;
      }
    }
 
