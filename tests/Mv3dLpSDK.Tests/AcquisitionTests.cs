@@ -48,21 +48,21 @@ public class AcquisitionTests : SdkTest {
     Assert.Equal(64u * 20 * 12, cloud.nDataLen);
   }
 
-  int CloudPoints(long emptyPoint) {
+  MV3D_LP_IMAGE_DATA Cloud(long emptyPoint) {
     Assert.Equal(MV3D_LP_OK, SetInt(handle, MV3D_LP_INT_LSL_EMPTY_POINT, emptyPoint));
     var image = Grab();
     Assert.Equal(ImageType_PointCloud, image.enImageType);
-    return (int)image.nDataLen / 12;
+    return image;
   }
 
   [Fact]
   public void PointCloudFormatKeepsEmptyPointsOnlyWhenAsked() {
     Assert.Equal(MV3D_LP_OK, SetEnum(handle, MV3D_LP_ENUM_PIXELFORMAT, ImageType_PointCloud));
     Start();
-    Assert.Equal(64 * 20, CloudPoints(1));
-    int kept = CloudPoints(0);
+    Assert.Equal(64u * 20 * 12, Cloud(1).nDataLen);
+    var image = Cloud(0);
+    int kept = (int)image.nDataLen / 12;
     Assert.InRange(kept, 64 * 20 - 200, 64 * 20 - 1);
-    var image = Grab();
     var xyz = Floats(image.pData, kept * 3);
     Assert.All(Enumerable.Range(0, kept), i => Assert.InRange(xyz[3 * i + 2], 60f, 64f));
   }
