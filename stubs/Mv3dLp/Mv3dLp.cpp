@@ -437,6 +437,31 @@ int registerCallback(void* handle, std::vector<Registration<Callback>> Session::
   return MV3D_LP_OK;
 }
 
+/* Finds the parameter that strKey names, of the type that pstParam names. Needs g_mutex. */
+int findParam(void* handle, const char* strKey, MV3D_LP_PARAM* pstParam, Session** session, Param** param) {
+  int ret = findSession(handle, session);
+  if (ret != MV3D_LP_OK) return ret;
+  if (!strKey || !pstParam) return MV3D_LP_E_PARAMETER;
+  auto it = (*session)->device->params.find(strKey);
+  if (it == (*session)->device->params.end() || it->second.type != pstParam->enParamType) return MV3D_LP_E_PARAMETER;
+  *param = &it->second;
+  return MV3D_LP_OK;
+}
+
+/* Takes the next batch of Height lines into the session's frame out and fills record from it. */
+template <class Record, class Fill>
+int takeBatch(void* handle, Record* record, unsigned nTimeout, Frame Session::*out, Fill fill) {
+  std::unique_lock<std::mutex> lock(g_mutex);
+  if (g_initialized && !record) return MV3D_LP_E_PARAMETER;
+  Session* s;
+  std::vector<Line> lines;
+  int ret = takeLines(lock, handle, 0, nTimeout, &s, lines);
+  if (ret != MV3D_LP_OK) return ret;
+  s->*out = makeFrame(s, lines);
+  fill(s, s->*out, record);
+  return MV3D_LP_OK;
+}
+
 /* ---- Image helpers ---- */
 
 bool isDepth(const MV3D_LP_IMAGE_DATA* image) {
@@ -646,12 +671,10 @@ int MV3D_LP_SetIpConfig(const char* chSerialNumber, MV3D_LP_IP_CONFIG* pstIPConf
 int MV3D_LP_GetParam(void* handle, const char* strKey, MV3D_LP_PARAM* pstParam) {
   std::lock_guard<std::mutex> lock(g_mutex);
   Session* s;
-  int ret = findSession(handle, &s);
+  Param* param;
+  int ret = findParam(handle, strKey, pstParam, &s, &param);
   if (ret != MV3D_LP_OK) return ret;
-  if (!strKey || !pstParam) return MV3D_LP_E_PARAMETER;
-  auto it = s->device->params.find(strKey);
-  if (it == s->device->params.end() || it->second.type != pstParam->enParamType) return MV3D_LP_E_PARAMETER;
-  const Param& p = it->second;
+  const Param& p = *param;
   auto& info = pstParam->ParamInfo;
   if (p.type == ParamType_Int) {
     info.stIntParam = {(int64_t)p.cur, (int64_t)p.max, (int64_t)p.min};
@@ -671,12 +694,10 @@ int MV3D_LP_GetParam(void* handle, const char* strKey, MV3D_LP_PARAM* pstParam) 
 int MV3D_LP_SetParam(void* handle, const char* strKey, MV3D_LP_PARAM* pstParam) {
   std::lock_guard<std::mutex> lock(g_mutex);
   Session* s;
-  int ret = findSession(handle, &s);
+  Param* param;
+  int ret = findParam(handle, strKey, pstParam, &s, &param);
   if (ret != MV3D_LP_OK) return ret;
-  if (!strKey || !pstParam) return MV3D_LP_E_PARAMETER;
-  auto it = s->device->params.find(strKey);
-  if (it == s->device->params.end() || it->second.type != pstParam->enParamType) return MV3D_LP_E_PARAMETER;
-  Param& p = it->second;
+  Param& p = *param;
   const auto& info = pstParam->ParamInfo;
   double v = p.type == ParamType_Int ? (double)info.stIntParam.nCurValue
              : p.type == ParamType_Float ? info.stFloatParam.fCurValue
@@ -772,39 +793,17 @@ int MV3D_LP_ClearDataBuffer(void* handle) {
 }
 
 int MV3D_LP_GetImage(void* handle, MV3D_LP_IMAGE_DATA* pstImageData, unsigned int nTimeout) {
-  std::unique_lock<std::mutex> lock(g_mutex);
-  if (g_initialized && !pstImageData) return MV3D_LP_E_PARAMETER;
-  Session* s;
-  std::vector<Line> lines;
-  int ret = takeLines(lock, handle, 0, nTimeout, &s, lines);
-  if (ret != MV3D_LP_OK) return ret;
-  s->imageOut = makeFrame(s, lines);
-  fillImage(s, s->imageOut, pstImageData);
-  return MV3D_LP_OK;
+  return takeBatch(handle, pstImageData, nTimeout, &Session::imageOut, fillImage);
 }
 
 int MV3D_LP_GetBatchProfile(void* handle, MV3D_LP_DEPTH_DATA* pstDepthData, unsigned int nTimeout) {
-  std::unique_lock<std::mutex> lock(g_mutex);
-  if (g_initialized && !pstDepthData) return MV3D_LP_E_PARAMETER;
-  Session* s;
-  std::vector<Line> lines;
-  int ret = takeLines(lock, handle, 0, nTimeout, &s, lines);
-  if (ret != MV3D_LP_OK) return ret;
-  s->batchOut = makeFrame(s, lines);
-  fillDepth(s->batchOut, pstDepthData);
-  return MV3D_LP_OK;
+  return takeBatch(handle, pstDepthData, nTimeout, &Session::batchOut,
+                   [](Session*, Frame& f, MV3D_LP_DEPTH_DATA* d) { fillDepth(f, d); });
 }
 
 int MV3D_LP_GetIntensityData(void* handle, MV3D_LP_INTENSITY_DATA* pstIntensityData, unsigned int nTimeout) {
-  std::unique_lock<std::mutex> lock(g_mutex);
-  if (g_initialized && !pstIntensityData) return MV3D_LP_E_PARAMETER;
-  Session* s;
-  std::vector<Line> lines;
-  int ret = takeLines(lock, handle, 0, nTimeout, &s, lines);
-  if (ret != MV3D_LP_OK) return ret;
-  s->intensityOut = makeFrame(s, lines);
-  fillIntensity(s->intensityOut, pstIntensityData);
-  return MV3D_LP_OK;
+  return takeBatch(handle, pstIntensityData, nTimeout, &Session::intensityOut,
+                   [](Session*, Frame& f, MV3D_LP_INTENSITY_DATA* d) { fillIntensity(f, d); });
 }
 
 int MV3D_LP_GetProfile(void* handle, unsigned int nProfileCount, MV3D_LP_PROFILE_DATA* pstProfileData, unsigned int nTimeout) {
