@@ -257,7 +257,7 @@ public class MV3D_LP_DEVICE_INFO_VECTOR : IDisposable, IEnumerable<MV3D_LP_DEVIC
   }
 
   /// <summary>
-  /// The size is returned as an opaque owned handle, not as a number.
+  /// The size comes back as the value of an opaque handle, so no size_type object is allocated.
   /// </summary>
   private SWIGTYPE_p_std__vectorT_MV3D_LP_DEVICE_INFO_t__size_type size() {
     SWIGTYPE_p_std__vectorT_MV3D_LP_DEVICE_INFO_t__size_type ret = new SWIGTYPE_p_std__vectorT_MV3D_LP_DEVICE_INFO_t__size_type(Mv3dLpSDKPINVOKE.MV3D_LP_DEVICE_INFO_VECTOR_size(swigCPtr), true);

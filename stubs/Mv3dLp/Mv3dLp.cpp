@@ -422,6 +422,8 @@ int getDeviceString(unsigned int index, char* out, char (MV3D_LP_DEVICE_INFO::*f
   return MV3D_LP_OK;
 }
 
+/* Adds or replaces user's entry in a session's list, or removes it when callback is null; count is
+ * the lines a profile callback takes at a time, 1 for the others. */
 template <class Callback>
 int registerCallback(void* handle, std::vector<Registration<Callback>> Session::*list, Callback callback, unsigned count,
                      void* user) {
@@ -430,6 +432,7 @@ int registerCallback(void* handle, std::vector<Registration<Callback>> Session::
   Session* s;
   int ret = findSession(handle, &s);
   if (ret != MV3D_LP_OK) return ret;
+  if (callback && count == 0) return MV3D_LP_E_PARAMETER;
   auto& regs = s->*list;
   regs.erase(std::remove_if(regs.begin(), regs.end(), [&](const Registration<Callback>& r) { return r.user == user; }),
              regs.end());
@@ -823,20 +826,19 @@ int MV3D_LP_GetProfile(void* handle, unsigned int nProfileCount, MV3D_LP_PROFILE
 }
 
 int MV3D_LP_RegisterImageCallBack(void* handle, MV3D_LP_ImageCallBack cbImage, void* pUser) {
-  return registerCallback(handle, &Session::imageCallbacks, cbImage, 0, pUser);
+  return registerCallback(handle, &Session::imageCallbacks, cbImage, 1, pUser);
 }
 
 int MV3D_LP_RegisterProfileCallBack(void* handle, MV3D_LP_ProfileCallBack cbProfile, unsigned int nProfileCount, void* pUser) {
-  if (g_initialized && cbProfile && nProfileCount == 0) return MV3D_LP_E_PARAMETER;
   return registerCallback(handle, &Session::profileCallbacks, cbProfile, nProfileCount, pUser);
 }
 
 int MV3D_LP_RegisterBatchProfileCallBack(void* handle, MV3D_LP_BatchProfileCallBack cbBatchProfile, void* pUser) {
-  return registerCallback(handle, &Session::batchCallbacks, cbBatchProfile, 0, pUser);
+  return registerCallback(handle, &Session::batchCallbacks, cbBatchProfile, 1, pUser);
 }
 
 int MV3D_LP_RegisterExceptionCallBack(void* handle, MV3D_LP_ExceptionCallBack cbException, void* pUser) {
-  return registerCallback(handle, &Session::exceptionCallbacks, cbException, 0, pUser);
+  return registerCallback(handle, &Session::exceptionCallbacks, cbException, 1, pUser);
 }
 
 /* ---- Device files ---- */
