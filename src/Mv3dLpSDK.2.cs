@@ -210,6 +210,8 @@ public class uint32_t_ARRAY : IDisposable {
   /// </summary>
   public static void ReleasePtr(uint32_t_ARRAY p) {
     Mv3dLpSDKPINVOKE.uint32_t_ARRAY_ReleasePtr(uint32_t_ARRAY.getCPtr(p));
+    // The block is freed now, so neither Dispose nor the finalizer frees it again.
+    if (p != null) p.swigCMemOwn = false;
   }
 }
 
@@ -297,5 +299,7 @@ public class uint8_t_ARRAY : IDisposable {
 
   public static void ReleasePtr(uint8_t_ARRAY p) {
     Mv3dLpSDKPINVOKE.uint8_t_ARRAY_ReleasePtr(uint8_t_ARRAY.getCPtr(p));
+    // The block is freed now, so neither Dispose nor the finalizer frees it again.
+    if (p != null) p.swigCMemOwn = false;
   }
 }

@@ -67,6 +67,8 @@ public class BindingTests {
     p.set_enumparam(new MV3D_LP_ENUMPARAM { nCurValue = 4, nSupportedNum = 2, nSupportValue = values });
     var e = p.get_enumparam();
     Assert.Equal((4u, 2u, ImageType_PointCloud), (e.nCurValue, e.nSupportedNum, e.nSupportValue[1]));
+    uint32_t_ARRAY.ReleasePtr(values);
+    values.Dispose();
 
     p.set_stringparam(new MV3D_LP_STRINGPARAM { chCurValue = "cam-1", nMaxLength = 15 });
     Assert.Equal("cam-1", p.get_stringparam().chCurValue);
@@ -87,6 +89,8 @@ public class BindingTests {
     for (int k = 0; k < 6; k++) mac[k] = (byte)(0xA0 + k);
     info.chMacAddress = mac;
     Assert.Equal(0xA5, info.chMacAddress[5]);
+    uint8_t_ARRAY.ReleasePtr(mac);
+    mac.Dispose();
 
     using var file = new MV3D_LP_FILE_ACCESS { pUserFileName = "/tmp/a long local name.bin", pDevFileName = "UserSet1" };
     Assert.Equal("/tmp/a long local name.bin", file.pUserFileName);
