@@ -61,6 +61,7 @@ struct Frame {
   std::vector<int64_t> lineTimeStamps;
   std::vector<int16_t> lineNumbers;
   std::vector<MVB3D_LP_POINT_XYZ_F32> cloud;
+  std::vector<uint8_t> cloudIntensity;
   std::vector<MVB3D_LP_POINT_XYZ_S16> profile;
 };
 
@@ -170,6 +171,7 @@ std::thread stopScanning(Session* s) {
   s->measuring = false;
   s->buffer.clear();
   s->batchPending.clear();
+  for (auto& r : s->profileCallbacks) r.pending.clear();
   s->triggerLines = 0;
   s->wake.notify_all();
   s->data.notify_all();
@@ -233,7 +235,8 @@ void depthToCloud(const MV3D_LP_IMAGE_DATA& in, bool keepEmpty, std::vector<MVB3
     }
 }
 
-/* Fills an image record from a frame as GetImage hands it out, in the device's PixelFormat. */
+/* Fills an image record from a frame as GetImage hands it out, in the device's PixelFormat; a cloud
+ * that leaves out the points without depth carries the intensity of the points it keeps. */
 void fillImage(Session* s, Frame& f, MV3D_LP_IMAGE_DATA* image) {
   memset(image, 0, sizeof(*image));
   image->enImageType = ImageType_Depth;
@@ -256,6 +259,11 @@ void fillImage(Session* s, Frame& f, MV3D_LP_IMAGE_DATA* image) {
     if (!keepEmpty) {
       image->nWidth = (unsigned)f.cloud.size();
       image->nHeight = 1;
+      f.cloudIntensity.clear();
+      for (size_t i = 0; i < f.depth.size(); i++)
+        if (f.depth[i] != kNoPoint) f.cloudIntensity.push_back(f.intensity[i]);
+      image->pIntensityData = f.cloudIntensity.data();
+      image->nIntensityDataLen = (unsigned)f.cloudIntensity.size();
     }
     image->pData = (unsigned char*)f.cloud.data();
     image->nDataLen = (unsigned)(f.cloud.size() * sizeof(MVB3D_LP_POINT_XYZ_F32));
@@ -868,7 +876,7 @@ int MV3D_LP_FileAccessRead(void* handle, MV3D_LP_FILE_ACCESS* pstFileAccess) {
   auto it = s->device->files.find(pstFileAccess->pDevFileName);
   if (it == s->device->files.end()) return MV3D_LP_E_PARAMETER;
   std::ofstream out(pstFileAccess->pUserFileName, std::ios::binary);
-  if (!out.write(it->second.data(), it->second.size())) return MV3D_LP_E_RESOURCE;
+  if (!out.write(it->second.data(), it->second.size()).flush()) return MV3D_LP_E_RESOURCE;
   s->progress.nTotal = s->progress.nCompleted = (int64_t)it->second.size();
   return MV3D_LP_OK;
 }
@@ -1018,7 +1026,7 @@ int MV3D_LP_SaveImage(MV3D_LP_IMAGE_DATA* pstImage, unsigned int enFileType, con
     else
       writeTiff(f, image.nWidth, image.nHeight, 8, 1, mono.data());
   }
-  return f.good() ? MV3D_LP_OK : MV3D_LP_E_RESOURCE;
+  return f.flush() ? MV3D_LP_OK : MV3D_LP_E_RESOURCE;
 }
 
 /* A renderer's plain stand-in: checks its input and draws nothing. */

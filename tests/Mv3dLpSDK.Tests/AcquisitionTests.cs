@@ -65,6 +65,9 @@ public class AcquisitionTests : SdkTest {
     Assert.InRange(kept, 64 * 20 - 200, 64 * 20 - 1);
     var xyz = Floats(image.pData, kept * 3);
     Assert.All(Enumerable.Range(0, kept), i => Assert.InRange(xyz[3 * i + 2], 60f, 64f));
+    Assert.Equal((uint)kept, image.nIntensityDataLen);
+    var grey = Bytes(image.pIntensityData, kept);
+    Assert.All(Enumerable.Range(0, kept), i => Assert.Equal(40 + (int)MathF.Round((xyz[3 * i] + 10) / 0.05f) % 40, grey[i]));
   }
 
   [Fact]
@@ -133,8 +136,10 @@ public class AcquisitionTests : SdkTest {
   class Profiles : ProfileDataCallBack {
     public int Count;
     public uint Lines;
+    public byte[] FirstGrey;
     public override void run(MV3D_LP_PROFILE_DATA profile, MV3D_LP_INTENSITY_DATA intensity) {
       Lines = Math.Min(profile.nProfileCnt, intensity.nHeight);
+      FirstGrey ??= Bytes(intensity.pData, (int)intensity.nDataLen);
       Count++;
     }
   }
@@ -167,6 +172,24 @@ public class AcquisitionTests : SdkTest {
     int seen = images.Count + profiles.Count + batches.Count;
     Thread.Sleep(100);
     Assert.Equal(seen, images.Count + profiles.Count + batches.Count);
+  }
+
+  [Fact]
+  public void StopMeasureDropsTheLinesThatAProfileCallbackHasNotTaken() {
+    var profiles = new Profiles();
+    Assert.Equal(MV3D_LP_OK, profiles.Register(handle, 30));
+    Assert.Equal(MV3D_LP_OK, SetEnum(handle, MV3D_LP_ENUM_TRIGGERMODE, 1));
+    Start();
+    Assert.Equal(MV3D_LP_OK, MV3D_LP_SoftTrigger(handle));
+    Grab();
+    Assert.Equal(MV3D_LP_OK, MV3D_LP_StopMeasure(handle));
+    Assert.Equal(MV3D_LP_OK, SetFloat(handle, MV3D_LP_FLOAT_EXPOSURETIME, 300));
+    Assert.Equal(MV3D_LP_OK, MV3D_LP_StartMeasure(handle));
+    Assert.Equal(MV3D_LP_OK, MV3D_LP_SoftTrigger(handle));
+    Assert.Equal(MV3D_LP_OK, MV3D_LP_SoftTrigger(handle));
+    Assert.True(SpinWait.SpinUntil(() => profiles.Count > 0, 3000));
+    Assert.All(Enumerable.Range(0, 30), line => Assert.Equal(120, profiles.FirstGrey[line * 64]));
+    GC.KeepAlive(profiles);
   }
 
   [Fact]

@@ -174,5 +174,10 @@ public class DeviceTests : SdkTest {
     Assert.Equal(MV3D_LP_E_PARAMETER, MV3D_LP_FileAccessWrite(handle, access));
     access.pDevFileName = "UserSet1";
     Assert.Equal(MV3D_LP_E_RESOURCE, MV3D_LP_FileAccessRead(handle, access));
+    File.WriteAllBytes(local, new byte[] { 1, 2, 3 });
+    access.pUserFileName = local;
+    Assert.Equal(MV3D_LP_OK, MV3D_LP_FileAccessWrite(handle, access));
+    access.pUserFileName = "/dev/full";
+    Assert.Equal(MV3D_LP_E_RESOURCE, MV3D_LP_FileAccessRead(handle, access));
   }
 }

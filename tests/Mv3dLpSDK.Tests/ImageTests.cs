@@ -114,6 +114,7 @@ public class ImageTests : SdkTest {
     Assert.Equal(MV3D_LP_E_SUPPORT, MV3D_LP_SaveImage(depth, FileType_HIBAG, Path.GetTempFileName()));
     Assert.Equal(MV3D_LP_E_PARAMETER, MV3D_LP_SaveImage(depth, FileType_PLY, ""));
     Assert.Equal(MV3D_LP_E_RESOURCE, MV3D_LP_SaveImage(depth, FileType_PLY, "/nonexistent/dir/a.ply"));
+    Assert.Equal(MV3D_LP_E_RESOURCE, MV3D_LP_SaveImage(depth, FileType_PLY, "/dev/full"));
   }
 
   [Fact]
