@@ -78,8 +78,7 @@ public class MV3D_LP_DEPTH_DATA : IDisposable {
     } 
     get {
       IntPtr cPtr = Mv3dLpSDKPINVOKE.MV3D_LP_DEPTH_DATA_pData_get(swigCPtr);
-      IntPtr ret = cPtr;
-      return ret;
+      return cPtr;
     } 
   }
 

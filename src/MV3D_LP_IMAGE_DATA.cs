@@ -75,10 +75,7 @@ public class MV3D_LP_IMAGE_DATA : IDisposable {
     } 
     get {
       IntPtr cPtr = Mv3dLpSDKPINVOKE.MV3D_LP_IMAGE_DATA_pData_get(swigCPtr);
-      // Both branches yield cPtr, so a zero address comes back as IntPtr.Zero. Check for it before
-      // copying.
-      IntPtr ret = (cPtr == IntPtr.Zero) ? IntPtr.Zero : cPtr;
-      return ret;
+      return cPtr;
     } 
   }
 
@@ -104,8 +101,7 @@ public class MV3D_LP_IMAGE_DATA : IDisposable {
     } 
     get {
       IntPtr cPtr = Mv3dLpSDKPINVOKE.MV3D_LP_IMAGE_DATA_pIntensityData_get(swigCPtr);
-      IntPtr ret = (cPtr == IntPtr.Zero) ? IntPtr.Zero : cPtr;
-      return ret;
+      return cPtr;
     } 
   }
 
@@ -228,8 +224,7 @@ public class MV3D_LP_IMAGE_DATA : IDisposable {
     } 
     get {
       IntPtr cPtr = Mv3dLpSDKPINVOKE.MV3D_LP_IMAGE_DATA_pExposureTimeStamp_get(swigCPtr);
-      IntPtr ret = (cPtr == IntPtr.Zero) ? IntPtr.Zero : cPtr;
-      return ret;
+      return cPtr;
     } 
   }
 

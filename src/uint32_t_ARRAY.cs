@@ -55,7 +55,7 @@ public class uint32_t_ARRAY : IDisposable {
   /// Reads the wrapper's own handle without a native call; after Dispose this returns IntPtr.Zero.
   /// </summary>
   public IntPtr VoidPtr2() {
-    return (IntPtr)swigCPtr.Handle;
+    return swigCPtr.Handle;
   }
 
   /// <summary>

@@ -44,7 +44,7 @@ public class uint8_t_ARRAY : IDisposable {
   }
   
   public IntPtr VoidPtr2() {
-    return (IntPtr)swigCPtr.Handle;
+    return swigCPtr.Handle;
   }
 
   public uint8_t_ARRAY(int nelements) : this(Mv3dLpSDKPINVOKE.new_uint8_t_ARRAY(nelements), true) {
